@@ -35,15 +35,15 @@ namespace frmSYOHN_SELECT
 			{
 				if (_dgvBody != null)
 				{
-					_dgvBody.CellContentClick -= dgvSIRKRT_CellContentClick;
-					_dgvBody.CellDoubleClick -= dgvbody_CellDoubleClick;
+					_dgvBody.CellContentClick -= dgvBody_CellContentClick;
+					_dgvBody.CellDoubleClick -= dgvBody_CellDoubleClick;
 				}
 
 				_dgvBody = value;
 				if (_dgvBody != null)
 				{
-					_dgvBody.CellContentClick += dgvSIRKRT_CellContentClick;
-					_dgvBody.CellDoubleClick += dgvbody_CellDoubleClick;
+					_dgvBody.CellContentClick += dgvBody_CellContentClick;
+					_dgvBody.CellDoubleClick += dgvBody_CellDoubleClick;
 				}
 			}
 		}

@@ -216,8 +216,8 @@ namespace frmSYOHN_SELECT
 			DialogResult = DialogResult.OK;
 		}
 
-		private void dgvbody_CellDoubleClick(object sender, DataGridViewCellEventArgs e) { 選択(e.RowIndex); }
-		private void dgvSIRKRT_CellContentClick(object sender, DataGridViewCellEventArgs e) { if (e.ColumnIndex == dgvBody.Columns["選択"].Index) 選択(e.RowIndex); }
+		private void dgvBody_CellDoubleClick(object sender, DataGridViewCellEventArgs e) { 選択(e.RowIndex); }
+		private void dgvBody_CellContentClick(object sender, DataGridViewCellEventArgs e) { if (e.ColumnIndex == dgvBody.Columns["選択"].Index) 選択(e.RowIndex); }
 
 		private void txtTenpo_KeyDown(object sender, KeyEventArgs e) { F4(e, cbo店舗); }
 		private void txtBumon_From_KeyDown(object sender, KeyEventArgs e) { F4(e, cbo部門F); }
