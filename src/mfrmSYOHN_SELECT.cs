@@ -102,16 +102,16 @@ namespace frmSYOHN_SELECT
 			ctl.Text = text;
 			ctl.Location = new Point(x, y);
 			ctl.Width = width;
-			if (ctl is ComboBox)
+			if (ctl is ComboBox cbo)
 			{
-				((ComboBox)ctl).DropDownStyle = ComboBoxStyle.DropDownList;
-				((ComboBox)ctl).DropDownWidth = 200;
-				((ComboBox)ctl).ItemHeight = 20;
+				cbo.DropDownStyle = ComboBoxStyle.DropDownList;
+				cbo.DropDownWidth = 200;
+				cbo.ItemHeight = 20;
 				ctl.TabStop = false;
 			}
-			else if (ctl is Label && text == "")
+			else if (ctl is Label lbl && text == "")
 			{
-				((Label)ctl).BorderStyle = BorderStyle.Fixed3D;
+				lbl.BorderStyle = BorderStyle.Fixed3D;
 			}
 			(parent ?? this).Controls.Add(ctl);
 		}
